@@ -22,7 +22,7 @@ public class DescriptorTests
         (FileDescriptor)holder.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static).GetValue(null);
 
     internal static IEnumerable<MessageDescriptor> Messages(IEnumerable<MessageDescriptor> messages) =>
-        messages.Where(m => !m.GetOptions()?.MapEntry ?? true)
+        messages.Where(m => m.GetOptions()?.MapEntry != true)
             .SelectMany(m => Messages(m.NestedTypes).Prepend(m));
 
     [Fact]
