@@ -12,11 +12,10 @@ namespace App.Grpc.Protobuf.Tests;
 public class DescriptorTests
 {
     /// <summary>Every holder class of the library: a static class with a static FileDescriptor Descriptor.</summary>
-    internal static IEnumerable<Type> Holders(string nameSpace = null) =>
+    internal static IEnumerable<Type> Holders() =>
         typeof(ItemAlternativesV1).Assembly.GetTypes()
             .Where(t => t.IsAbstract && t.IsSealed && t.Name.EndsWith("Reflection"))
-            .Where(t => t.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static)?.PropertyType == typeof(FileDescriptor))
-            .Where(t => nameSpace == null || t.Namespace == nameSpace);
+            .Where(t => t.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static)?.PropertyType == typeof(FileDescriptor));
 
     internal static FileDescriptor Load(Type holder) =>
         (FileDescriptor)holder.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static).GetValue(null);
