@@ -45,7 +45,7 @@ public class DtoMessagesTests
     [MemberData(nameof(DtoFiles))]
     public void EveryFieldGoesOnTheWireUnderItsNumberAndComesBack(string holder)
     {
-        var file = DescriptorTests.Load(typeof(App.Grpc.Protobuf.Warehouse.v1.ItemAlternativesV1).Assembly.GetType(holder));
+        var file = DescriptorTests.Load(DescriptorTests.Holders().Single(h => h.FullName == holder));
         foreach (var descriptor in DescriptorTests.Messages(file.MessageTypes))
         {
             var filled = descriptor.Parser.ParseFrom(ByteString.Empty);
